@@ -27,6 +27,8 @@ namespace DalbeTia.MG0815;
 [BepInPlugin("DalbeTia.MG0815", nameof(MG0815), "1.0.0")]
 public partial class MG0815Plugin : BaseUnityPlugin
 {
+    internal new static ManualLogSource Logger;
+
     // Awake is called when your plugin is created. Use this to set up your mod.
     void Awake()
     {
